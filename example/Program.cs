@@ -15,7 +15,7 @@ namespace BeltaVik.Ornek
                 bool bulundu = false;
                 foreach (Type tip in enumlar)
                 {
-                    if (Array.IndexOf(Enum.GetNames(tip), ad) >= 0)
+                    if (Enum.IsDefined(tip, ad))
                     {
                         Console.WriteLine($"{tip.Name}.{ad} = {(int)Enum.Parse(tip, ad)}");
                         bulundu = true;
