@@ -79,7 +79,7 @@ namespace BeltaVik
         Zeyil=20
     }
     /// <summary>
-    /// Sistem Hata kodlarý hata mesajlý iletilecek
+    /// Sistem Hata kodları hata mesajlı iletilecek
     /// </summary>
     public enum HataKodu
     {
